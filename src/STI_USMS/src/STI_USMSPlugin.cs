@@ -1,0 +1,34 @@
+using BepInEx;
+using BepInEx.Logging;
+using HarmonyLib;
+using System.IO;
+using System.Reflection;
+using Sodalite.Api;
+using OtherLoader;
+
+namespace TalsaRa.STI_USMS;
+
+[BepInPlugin(PluginInfo.PluginGuid, PluginInfo.PluginName, PluginInfo.PluginVersion)]
+public partial class STI_USMSPlugin : BaseUnityPlugin
+{
+    static STI_USMSPlugin()
+	{
+		BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+	}
+	
+	private void Awake()
+	{
+		Logger = base.Logger;
+		LoadAssets();
+	}
+
+	private void LoadAssets()
+    {
+        /*Patch all harmony assemblies*/
+        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "TalsaRa.STI_USMS");
+        /*Preload all sodalite assets if there are any*/
+        GameAPI.PreloadAllAssets(Path.Combine(BasePath, "mw_sti_usms"));
+        /*Register PluginGuid with OtherLoader*/
+        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "TalsaRa.STI_USMS", "", "", "sti_usms", "");
+    }
+}
