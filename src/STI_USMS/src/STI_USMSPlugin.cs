@@ -11,6 +11,9 @@ namespace TalsaRa.STI_USMS;
 [BepInPlugin(PluginInfo.PluginGuid, PluginInfo.PluginName, PluginInfo.PluginVersion)]
 public partial class STI_USMSPlugin : BaseUnityPlugin
 {
+	private static readonly string BasePath;
+	internal new static ManualLogSource Logger;
+
     static STI_USMSPlugin()
 	{
 		BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
@@ -32,3 +35,5 @@ public partial class STI_USMSPlugin : BaseUnityPlugin
         OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "TalsaRa.STI_USMS", "", "", "sti_usms", "");
     }
 }
+
+internal static class PluginInfo { internal const string PluginGuid = "TalsaRa.STI_USMS", PluginName = "STI_USMS", PluginVersion = "1.0.0"; }
