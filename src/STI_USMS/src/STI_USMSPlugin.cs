@@ -28,11 +28,11 @@ public partial class STI_USMSPlugin : BaseUnityPlugin
 	private void LoadAssets()
     {
         /*Patch all harmony assemblies*/
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "TalsaRa.STI_USMS");
+        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), PluginInfo.PluginGuid);
         /*Preload all sodalite assets if there are any*/
         GameAPI.PreloadAllAssets(Path.Combine(BasePath, "mw_sti_usms"));
         /*Register PluginGuid with OtherLoader*/
-        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "TalsaRa.STI_USMS", "", "", "sti_usms", "");
+        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, PluginInfo.PluginGuid, "", "", "sti_usms", "");
     }
 }
 
